@@ -9,6 +9,7 @@ head.transform.position = new(3, 4, 0);
 GameObject[] all = { arm, bat, head, new GameObject("Bear", typeof(BearControler)) };
 foreach (var message in new[] { "Awake", "Start" })
 	foreach (var o in all) o.SendMessage(message);
+Time.deltaTime = 0.02f;
 for (int hit = 0; hit < 6; hit++) {
 	for (int frame = 0; frame < 3; frame++)
 		foreach (var o in all) o.SendMessage("Update");

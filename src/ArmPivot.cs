@@ -8,8 +8,8 @@ public class ArmPivot : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		// Turns 10 degrees about local Z every frame, so swing speed depends on frame rate.
-		transform.Rotate(Vector3.forward * direction * 10);
+		// Turns 600 degrees a second about local Z.
+		transform.Rotate(Vector3.forward * direction * 600 * Time.deltaTime);
 		
 	}
 	public float direction;

@@ -20,8 +20,8 @@ public class HeadScript : MonoBehaviour {
 		if (col.gameObject.name == "BearBat")
 		{
 		Vector3 batPos = col.gameObject.transform.position;
-		// Uses the starting head position, so pushes aim from where the head began.
-		Vector3 forceDir = HeadPos - batPos;
+		// Aims from where the head is now.
+		Vector3 forceDir = transform.position - batPos;
 		
 		forceDir.Normalize();
 		

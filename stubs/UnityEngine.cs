@@ -45,6 +45,7 @@ public class GameObject {
 			c.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(c, value);
 	}
 }
+public static class Time { public static float deltaTime; }
 public class Collision { public GameObject gameObject; }
 public class AudioClip { public string name; }
 public class AudioSource : Component {
@@ -59,5 +60,5 @@ public class Rigidbody : Component {
 }
 public static class Resources {
 	public static object Load(string path) =>
-		File.Exists($"{AppContext.BaseDirectory}Resources/{path}.wav") ? new AudioClip { name = Path.GetFileName(path) } : null;
+		File.Exists($"Resources/{path}.wav") ? new AudioClip { name = Path.GetFileName(path) } : null;
 }
